@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+
+namespace Infragistics.Documents.Report.Segment
+{
+	// Remarks:
+	//    The collection class is wrapped to decouple the GenericCollection class and
+	//    allow the child classes to constrain the generic argument to the Segment'Footer'
+	//    type.
+	internal class SegmentFooterCollection : List<SegmentFooter>
+	{
+		public SegmentFooterCollection()
+			: base()
+		{
+		}
+	}
+}
