@@ -4,11 +4,6 @@
 
 using System.IO.Compression;
 
-using Infragistics.Documents.Rtf.Native;
-
-using Element			= Infragistics.Documents.Rtf.Native.IRtfElement;
-using Unit				= Infragistics.Documents.Rtf.Native.UnitsConverter;
-
 #endregion Using directives
 
 namespace Infragistics.Documents.RTF

@@ -8,13 +8,8 @@ using Infragistics.Documents.Report;
 using Infragistics.Documents.Report.Text;
 using Infragistics.Documents.Report.Section;
 
-using Block					= Infragistics.Documents.Report.Text.Block;
 using Unit					= Infragistics.Documents.Report.Text.Unit;
-using Blocks				= Infragistics.Documents.Report.Text.BlocksCollection;
-using Units					= Infragistics.Documents.Report.Text.UnitsCollection;
 using Atom					= Infragistics.Documents.Report.Text.Atom;
-using Atoms					= Infragistics.Documents.Report.Text.AtomsCollection;
-using ICloneable			= Infragistics.Documents.Report.ICloneable;
 
 #endregion Using directives
 
