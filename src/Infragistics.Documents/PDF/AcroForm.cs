@@ -1,0 +1,14 @@
+namespace Infragistics.Documents.PDF
+{
+	internal class AcroForm : Object
+	{
+		#region Object Overrides
+
+		public override void Write(Writer writer)
+		{
+			this.WriteObject(writer, "<< /Fields [ ] >>");
+		}
+
+		#endregion
+	}
+}

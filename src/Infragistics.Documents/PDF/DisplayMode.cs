@@ -1,0 +1,11 @@
+namespace Infragistics.Documents.PDF
+{
+	internal enum DisplayMode
+	{
+		Default,
+		Bookmarks,
+		Thumbnails,
+		Attachments,
+		FullScreen
+	}
+}

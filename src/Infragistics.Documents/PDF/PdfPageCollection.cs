@@ -1,0 +1,14 @@
+namespace Infragistics.Documents.PDF
+{
+	internal class PdfPageCollection : Object
+	{
+		#region Object Overrides
+
+		public override void Write(Writer writer)
+		{
+			this.WriteObject(writer, "<< /Type /Pages /Kids [ ] /Count 0 >>");
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,8 @@
+namespace Infragistics.Documents.PDF
+{
+	internal enum StreamFormat
+	{
+		Default,
+		Hex
+	}
+}

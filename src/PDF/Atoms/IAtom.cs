@@ -1,0 +1,7 @@
+namespace Infragistics.Documents.PDF.Atoms
+{
+	internal interface IAtom
+	{
+		void Write(Writer writer);
+	}
+}
