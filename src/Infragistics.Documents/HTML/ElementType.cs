@@ -1,0 +1,7 @@
+namespace Infragistics.Documents.HTML
+{
+	public enum ElementType
+	{
+		Declaration
+	}
+}

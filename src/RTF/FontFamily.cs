@@ -1,0 +1,7 @@
+namespace Infragistics.Documents.RTF
+{
+	public enum FontFamily
+	{
+		Default
+	}
+}
