@@ -1,0 +1,6 @@
+namespace Infragistics.Documents.Report
+{
+	public class Borders
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace Infragistics.Documents.Report
+{
+	internal enum ElementType
+	{
+		GridColumn
+	}
+}

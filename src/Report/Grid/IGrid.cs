@@ -1,0 +1,6 @@
+namespace Infragistics.Documents.Report.Grid
+{
+	internal interface IGrid
+	{
+	}
+}

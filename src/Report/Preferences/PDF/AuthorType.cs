@@ -1,0 +1,7 @@
+namespace Infragistics.Documents.Report.Preferences.PDF
+{
+	internal enum AuthorType
+	{
+		Author
+	}
+}

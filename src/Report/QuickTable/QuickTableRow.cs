@@ -1,0 +1,6 @@
+namespace Infragistics.Documents.Report.QuickTable
+{
+	internal class QuickTableRow
+	{
+	}
+}

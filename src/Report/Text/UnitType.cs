@@ -1,0 +1,7 @@
+namespace Infragistics.Documents.Report.Text
+{
+	internal enum UnitType
+	{
+		Image
+	}
+}

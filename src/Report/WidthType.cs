@@ -1,0 +1,8 @@
+namespace Infragistics.Documents.Report
+{
+	internal enum WidthType
+	{
+		Fixed,
+		Max
+	}
+}

@@ -1,0 +1,6 @@
+namespace Infragistics.Documents.Report.Segment
+{
+	internal class SegmentHeader
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace Infragistics.Documents.Report.TOC
+{
+	internal enum LeaderFormat
+	{
+		Dots
+	}
+}

@@ -1,0 +1,15 @@
+namespace Infragistics.Documents.Report.Flow
+{
+	public interface IFlow
+	{
+		ContentAlignment Alignment { get; set; }
+
+		Background Background { get; set; }
+
+		Borders Borders { get; set; }
+
+		Margins Margins { get; set; }
+
+		Paddings Paddings { get; set; }
+	}
+}

@@ -1,0 +1,6 @@
+namespace Infragistics.Documents.Report.Section
+{
+	internal class Decoration
+	{
+	}
+}

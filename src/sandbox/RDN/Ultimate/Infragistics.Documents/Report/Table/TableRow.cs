@@ -1,0 +1,6 @@
+namespace Infragistics.Documents.Report.Table
+{
+	internal class TableRow
+	{
+	}
+}
