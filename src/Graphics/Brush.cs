@@ -1,0 +1,6 @@
+namespace Infragistics.Documents.Graphics
+{
+	public class Brush
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace Infragistics.Documents.Graphics
+{
+	public enum PaintMode
+	{
+		FillStroke
+	}
+}
