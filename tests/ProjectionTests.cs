@@ -59,7 +59,7 @@ namespace Infragistics.Documents.Tests
 			style.Brush = new Brush();
 			style.CharSpacing = 1.5f;
 			ItemArea area = NewItemArea(style, new Destination(new Page(2, 3), 10, 700), new Destination(new Page(4, 5), 0, 100.5f));
-			SceneItemComposition composition = new SceneItemComposition(new Report.List.ListItem(new Report.List.List(), 0));
+			ItemComposition composition = new ItemComposition(new Report.List.ListItem(new Report.List.List(), 0));
 			composition.Arrange(10, 20, 200, 100);
 			composition.Add(area);
 			area.Arrange(2, 6, 150, 12);
