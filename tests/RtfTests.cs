@@ -5,6 +5,11 @@ namespace Infragistics.Documents.Tests
 {
 	public class RtfTests
 	{
+		private static object[] Settings(Document d)
+		{
+			return new object[] { d.Landscape, d.PaperWidth, d.PaperHeight, d.LeftMargin, d.TopMargin, d.RightMargin, d.BottomMargin, d.TabWidth, d.Changed };
+		}
+
 		[Fact]
 		public void FontKeepsTheNameCharactersButTheSemicolon()
 		{
@@ -63,14 +68,14 @@ namespace Infragistics.Documents.Tests
 			Document copy = new Document(document);
 
 			Assert.Equal(new object[] { true, 15840, 12240, 1, 2, 3, 4, 360, true },
-				new object[] { copy.Landscape, copy.PaperWidth, copy.PaperHeight, copy.LeftMargin, copy.TopMargin, copy.RightMargin, copy.BottomMargin, copy.TabWidth, copy.Changed });
+				Settings(copy));
 
 			object[] defaults = { false, 12240, 15840, 1800, 1440, 1800, 1440, 720, false };
 			copy.Reset();
 			foreach (Document d in new[] { copy, new Document(null) })
 			{
 				Assert.Equal(defaults,
-					new object[] { d.Landscape, d.PaperWidth, d.PaperHeight, d.LeftMargin, d.TopMargin, d.RightMargin, d.BottomMargin, d.TabWidth, d.Changed });
+					Settings(d));
 			}
 		}
 
