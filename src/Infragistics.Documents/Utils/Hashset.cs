@@ -90,7 +90,7 @@ namespace Infragistics.Documents.Utils
         public void Add(T item)
         {
             if (item == null) throw new ArgumentNullException("item");
-            int hashCode = (int)(((long)((ulong)(uint)_comparer.GetHashCode(item))) % (long)(this._capacity));
+            int hashCode = (int)((uint)this._comparer.GetHashCode(item) % this._capacity);
             HashSetEntry head = this._buffer[hashCode];
             if (head == null)
             {
@@ -124,7 +124,7 @@ namespace Infragistics.Documents.Utils
         public bool Contains(T item)
         {
             if (item == null) throw new ArgumentNullException("item");
-            int hashCode = (int)(((long)((ulong)(uint)_comparer.GetHashCode(item))) % (long)(this._capacity));
+            int hashCode = (int)((uint)this._comparer.GetHashCode(item) % this._capacity);
             for (HashSetEntry entry = this._buffer[hashCode]; entry != null; entry = entry.Next)
             {
                 if (this._comparer.Equals(item, entry.Item))
@@ -138,7 +138,7 @@ namespace Infragistics.Documents.Utils
         public void Remove(T item)
         {
             if (item == null) throw new ArgumentNullException("item");
-            int hashCode = (int)(((long)((ulong)(uint)_comparer.GetHashCode(item))) % (long)(this._capacity));
+            int hashCode = (int)((uint)this._comparer.GetHashCode(item) % this._capacity);
             HashSetEntry head = this._buffer[hashCode];
             if (head == null)
             {
