@@ -42,7 +42,7 @@ namespace Infragistics.Documents.Utils
 
         #endregion
 
-        #region Proeprties
+        #region Properties
 
         public IEqualityComparer<T> Comparer
         {
